@@ -45,4 +45,6 @@ internal sealed class _SmallBasicProgram
   public _SmallBasicProgram()
   {
   }
+
+  private static void Main() => _SmallBasicProgram._Main();
 }
