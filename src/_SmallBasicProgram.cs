@@ -7,7 +7,7 @@ internal sealed class _SmallBasicProgram
   private static Primitive number;
   private static Primitive remainder;
 
-  internal static void _Main()
+  internal static void Main()
   {
     SmallBasicApplication.BeginProgram();
     TextWindow.Write((Primitive)"Get your Certificate!");
@@ -45,6 +45,4 @@ internal sealed class _SmallBasicProgram
   public _SmallBasicProgram()
   {
   }
-
-  private static void Main() => _SmallBasicProgram._Main();
 }
